@@ -1,0 +1,383 @@
+namespace RadioMonitorControls
+{
+    using KA.Audio;
+
+    partial class SMeterHistoryPanel2
+    {
+        private void InitializeComponentPart8()
+        {
+            // vuMeter113
+            // 
+            this.vuMeter113.DialBackground = System.Drawing.Color.White;
+            this.vuMeter113.DialTextNegative = System.Drawing.Color.Red;
+            this.vuMeter113.DialTextPositive = System.Drawing.Color.Black;
+            this.vuMeter113.DialTextZero = System.Drawing.Color.DarkGreen;
+            this.vuMeter113.Enabled = false;
+            this.vuMeter113.Led1ColorOff = System.Drawing.Color.DarkGreen;
+            this.vuMeter113.Led1ColorOn = System.Drawing.Color.LimeGreen;
+            this.vuMeter113.Led1Count = 6;
+            this.vuMeter113.Led2ColorOff = System.Drawing.Color.Olive;
+            this.vuMeter113.Led2ColorOn = System.Drawing.Color.Yellow;
+            this.vuMeter113.Led2Count = 6;
+            this.vuMeter113.Led3ColorOff = System.Drawing.Color.Maroon;
+            this.vuMeter113.Led3ColorOn = System.Drawing.Color.Red;
+            this.vuMeter113.Led3Count = 4;
+            this.vuMeter113.LedSize = new System.Drawing.Size(4, 3);
+            this.vuMeter113.LedSpace = 1;
+            this.vuMeter113.Level = 0;
+            this.vuMeter113.LevelMax = 100;
+            this.vuMeter113.Location = new System.Drawing.Point(199, 0);
+            this.vuMeter113.MeterScale = KA.Audio.MeterScale.MeterDb;
+            this.vuMeter113.Name = "vuMeter113";
+            this.vuMeter113.NeedleColor = System.Drawing.Color.Black;
+            this.vuMeter113.PeakHold = false;
+            this.vuMeter113.Peakms = 1000;
+            this.vuMeter113.PeakNeedleColor = System.Drawing.Color.Red;
+            this.vuMeter113.ShowDialOnly = false;
+            this.vuMeter113.ShowLedPeak = false;
+            this.vuMeter113.ShowTextInDial = false;
+            this.vuMeter113.Size = new System.Drawing.Size(6, 65);
+            this.vuMeter113.TabIndex = 122;
+            this.vuMeter113.TextInDial = new string[] { "-40", "-20", "-10", "-5", "0", "+6" };
+            this.vuMeter113.UseLedLight = false;
+            this.vuMeter113.VerticalBar = true;
+            this.vuMeter113.VuText = "VU";
+            // 
+            // vuMeter114
+            // 
+            this.vuMeter114.AnalogMeter = false;
+            this.vuMeter114.BackColor = System.Drawing.Color.DimGray;
+            this.vuMeter114.DialBackground = System.Drawing.Color.White;
+            this.vuMeter114.DialTextNegative = System.Drawing.Color.Red;
+            this.vuMeter114.DialTextPositive = System.Drawing.Color.Black;
+            this.vuMeter114.DialTextZero = System.Drawing.Color.DarkGreen;
+            this.vuMeter114.Enabled = false;
+            this.vuMeter114.Led1ColorOff = System.Drawing.Color.DarkGreen;
+            this.vuMeter114.Led1ColorOn = System.Drawing.Color.LimeGreen;
+            this.vuMeter114.Led1Count = 6;
+            this.vuMeter114.Led2ColorOff = System.Drawing.Color.Olive;
+            this.vuMeter114.Led2ColorOn = System.Drawing.Color.Yellow;
+            this.vuMeter114.Led2Count = 6;
+            this.vuMeter114.Led3ColorOff = System.Drawing.Color.Maroon;
+            this.vuMeter114.Led3ColorOn = System.Drawing.Color.Red;
+            this.vuMeter114.Led3Count = 4;
+            this.vuMeter114.LedSize = new System.Drawing.Size(4, 3);
+            this.vuMeter114.LedSpace = 1;
+            this.vuMeter114.Level = 0;
+            this.vuMeter114.LevelMax = 100;
+            this.vuMeter114.Location = new System.Drawing.Point(204, 0);
+            this.vuMeter114.MeterScale = KA.Audio.MeterScale.MeterDb;
+            this.vuMeter114.Name = "vuMeter114";
+            this.vuMeter114.NeedleColor = System.Drawing.Color.Black;
+            this.vuMeter114.PeakHold = false;
+            this.vuMeter114.Peakms = 1000;
+            this.vuMeter114.PeakNeedleColor = System.Drawing.Color.Red;
+            this.vuMeter114.ShowDialOnly = false;
+            this.vuMeter114.ShowLedPeak = false;
+            this.vuMeter114.ShowTextInDial = false;
+            this.vuMeter114.Size = new System.Drawing.Size(6, 65);
+            this.vuMeter114.TabIndex = 123;
+            this.vuMeter114.TextInDial = new string[] { "-40", "-20", "-10", "-5", "0", "+6" };
+            this.vuMeter114.UseLedLight = false;
+            this.vuMeter114.VerticalBar = true;
+            this.vuMeter114.VuText = "VU";
+            // 
+            // vuMeter115
+            // 
+            this.vuMeter115.AnalogMeter = false;
+            this.vuMeter115.BackColor = System.Drawing.Color.DimGray;
+            this.vuMeter115.DialBackground = System.Drawing.Color.White;
+            this.vuMeter115.DialTextNegative = System.Drawing.Color.Red;
+            this.vuMeter115.DialTextPositive = System.Drawing.Color.Black;
+            this.vuMeter115.DialTextZero = System.Drawing.Color.DarkGreen;
+            this.vuMeter115.Enabled = false;
+            this.vuMeter115.Led1ColorOff = System.Drawing.Color.DarkGreen;
+            this.vuMeter115.Led1ColorOn = System.Drawing.Color.LimeGreen;
+            this.vuMeter115.Led1Count = 6;
+            this.vuMeter115.Led2ColorOff = System.Drawing.Color.Olive;
+            this.vuMeter115.Led2ColorOn = System.Drawing.Color.Yellow;
+            this.vuMeter115.Led2Count = 6;
+            this.vuMeter115.Led3ColorOff = System.Drawing.Color.Maroon;
+            this.vuMeter115.Led3ColorOn = System.Drawing.Color.Red;
+            this.vuMeter115.Led3Count = 4;
+            this.vuMeter115.LedSize = new System.Drawing.Size(4, 3);
+            this.vuMeter115.LedSpace = 1;
+            this.vuMeter115.Level = 0;
+            this.vuMeter115.LevelMax = 100;
+            this.vuMeter115.Location = new System.Drawing.Point(163, 0);
+            this.vuMeter115.MeterScale = KA.Audio.MeterScale.MeterDb;
+            this.vuMeter115.Name = "vuMeter115";
+            this.vuMeter115.NeedleColor = System.Drawing.Color.Black;
+            this.vuMeter115.PeakHold = false;
+            this.vuMeter115.Peakms = 1000;
+            this.vuMeter115.PeakNeedleColor = System.Drawing.Color.Red;
+            this.vuMeter115.ShowDialOnly = false;
+            this.vuMeter115.ShowLedPeak = false;
+            this.vuMeter115.ShowTextInDial = false;
+            this.vuMeter115.Size = new System.Drawing.Size(6, 65);
+            this.vuMeter115.TabIndex = 119;
+            this.vuMeter115.TextInDial = new string[] { "-40", "-20", "-10", "-5", "0", "+6" };
+            this.vuMeter115.UseLedLight = false;
+            this.vuMeter115.VerticalBar = true;
+            this.vuMeter115.VuText = "VU";
+            // 
+            // vuMeter116
+            // 
+            this.vuMeter116.AnalogMeter = false;
+            this.vuMeter116.BackColor = System.Drawing.Color.DimGray;
+            this.vuMeter116.DialBackground = System.Drawing.Color.White;
+            this.vuMeter116.DialTextNegative = System.Drawing.Color.Red;
+            this.vuMeter116.DialTextPositive = System.Drawing.Color.Black;
+            this.vuMeter116.DialTextZero = System.Drawing.Color.DarkGreen;
+            this.vuMeter116.Enabled = false;
+            this.vuMeter116.Led1ColorOff = System.Drawing.Color.DarkGreen;
+            this.vuMeter116.Led1ColorOn = System.Drawing.Color.LimeGreen;
+            this.vuMeter116.Led1Count = 6;
+            this.vuMeter116.Led2ColorOff = System.Drawing.Color.Olive;
+            this.vuMeter116.Led2ColorOn = System.Drawing.Color.Yellow;
+            this.vuMeter116.Led2Count = 6;
+            this.vuMeter116.Led3ColorOff = System.Drawing.Color.Maroon;
+            this.vuMeter116.Led3ColorOn = System.Drawing.Color.Red;
+            this.vuMeter116.Led3Count = 4;
+            this.vuMeter116.LedSize = new System.Drawing.Size(4, 3);
+            this.vuMeter116.LedSpace = 1;
+            this.vuMeter116.Level = 0;
+            this.vuMeter116.LevelMax = 100;
+            this.vuMeter116.Location = new System.Drawing.Point(158, 0);
+            this.vuMeter116.MeterScale = KA.Audio.MeterScale.MeterDb;
+            this.vuMeter116.Name = "vuMeter116";
+            this.vuMeter116.NeedleColor = System.Drawing.Color.Black;
+            this.vuMeter116.PeakHold = false;
+            this.vuMeter116.Peakms = 1000;
+            this.vuMeter116.PeakNeedleColor = System.Drawing.Color.Red;
+            this.vuMeter116.ShowDialOnly = false;
+            this.vuMeter116.ShowLedPeak = false;
+            this.vuMeter116.ShowTextInDial = false;
+            this.vuMeter116.Size = new System.Drawing.Size(6, 65);
+            this.vuMeter116.TabIndex = 115;
+            this.vuMeter116.TextInDial = new string[] { "-40", "-20", "-10", "-5", "0", "+6" };
+            this.vuMeter116.UseLedLight = false;
+            this.vuMeter116.VerticalBar = true;
+            this.vuMeter116.VuText = "VU";
+            // 
+            // vuMeter117
+            // 
+            this.vuMeter117.AnalogMeter = false;
+            this.vuMeter117.BackColor = System.Drawing.Color.DimGray;
+            this.vuMeter117.DialBackground = System.Drawing.Color.White;
+            this.vuMeter117.DialTextNegative = System.Drawing.Color.Red;
+            this.vuMeter117.DialTextPositive = System.Drawing.Color.Black;
+            this.vuMeter117.DialTextZero = System.Drawing.Color.DarkGreen;
+            this.vuMeter117.Enabled = false;
+            this.vuMeter117.Led1ColorOff = System.Drawing.Color.DarkGreen;
+            this.vuMeter117.Led1ColorOn = System.Drawing.Color.LimeGreen;
+            this.vuMeter117.Led1Count = 6;
+            this.vuMeter117.Led2ColorOff = System.Drawing.Color.Olive;
+            this.vuMeter117.Led2ColorOn = System.Drawing.Color.Yellow;
+            this.vuMeter117.Led2Count = 6;
+            this.vuMeter117.Led3ColorOff = System.Drawing.Color.Maroon;
+            this.vuMeter117.Led3ColorOn = System.Drawing.Color.Red;
+            this.vuMeter117.Led3Count = 4;
+            this.vuMeter117.LedSize = new System.Drawing.Size(4, 3);
+            this.vuMeter117.LedSpace = 1;
+            this.vuMeter117.Level = 0;
+            this.vuMeter117.LevelMax = 100;
+            this.vuMeter117.Location = new System.Drawing.Point(168, 0);
+            this.vuMeter117.MeterScale = KA.Audio.MeterScale.MeterDb;
+            this.vuMeter117.Name = "vuMeter117";
+            this.vuMeter117.NeedleColor = System.Drawing.Color.Black;
+            this.vuMeter117.PeakHold = false;
+            this.vuMeter117.Peakms = 1000;
+            this.vuMeter117.PeakNeedleColor = System.Drawing.Color.Red;
+            this.vuMeter117.ShowDialOnly = false;
+            this.vuMeter117.ShowLedPeak = false;
+            this.vuMeter117.ShowTextInDial = false;
+            this.vuMeter117.Size = new System.Drawing.Size(6, 65);
+            this.vuMeter117.TabIndex = 116;
+            this.vuMeter117.TextInDial = new string[] { "-40", "-20", "-10", "-5", "0", "+6" };
+            this.vuMeter117.UseLedLight = false;
+            this.vuMeter117.VerticalBar = true;
+            this.vuMeter117.VuText = "VU";
+            // 
+            // vuMeter118
+            // 
+            this.vuMeter118.AnalogMeter = false;
+            this.vuMeter118.BackColor = System.Drawing.Color.DimGray;
+            this.vuMeter118.DialBackground = System.Drawing.Color.White;
+            this.vuMeter118.DialTextNegative = System.Drawing.Color.Red;
+            this.vuMeter118.DialTextPositive = System.Drawing.Color.Black;
+            this.vuMeter118.DialTextZero = System.Drawing.Color.DarkGreen;
+            this.vuMeter118.Enabled = false;
+            this.vuMeter118.Led1ColorOff = System.Drawing.Color.DarkGreen;
+            this.vuMeter118.Led1ColorOn = System.Drawing.Color.LimeGreen;
+            this.vuMeter118.Led1Count = 6;
+            this.vuMeter118.Led2ColorOff = System.Drawing.Color.Olive;
+            this.vuMeter118.Led2ColorOn = System.Drawing.Color.Yellow;
+            this.vuMeter118.Led2Count = 6;
+            this.vuMeter118.Led3ColorOff = System.Drawing.Color.Maroon;
+            this.vuMeter118.Led3ColorOn = System.Drawing.Color.Red;
+            this.vuMeter118.Led3Count = 4;
+            this.vuMeter118.LedSize = new System.Drawing.Size(4, 3);
+            this.vuMeter118.LedSpace = 1;
+            this.vuMeter118.Level = 0;
+            this.vuMeter118.LevelMax = 100;
+            this.vuMeter118.Location = new System.Drawing.Point(173, 0);
+            this.vuMeter118.MeterScale = KA.Audio.MeterScale.MeterDb;
+            this.vuMeter118.Name = "vuMeter118";
+            this.vuMeter118.NeedleColor = System.Drawing.Color.Black;
+            this.vuMeter118.PeakHold = false;
+            this.vuMeter118.Peakms = 1000;
+            this.vuMeter118.PeakNeedleColor = System.Drawing.Color.Red;
+            this.vuMeter118.ShowDialOnly = false;
+            this.vuMeter118.ShowLedPeak = false;
+            this.vuMeter118.ShowTextInDial = false;
+            this.vuMeter118.Size = new System.Drawing.Size(6, 65);
+            this.vuMeter118.TabIndex = 117;
+            this.vuMeter118.TextInDial = new string[] { "-40", "-20", "-10", "-5", "0", "+6" };
+            this.vuMeter118.UseLedLight = false;
+            this.vuMeter118.VerticalBar = true;
+            this.vuMeter118.VuText = "VU";
+            // 
+            // vuMeter119
+            // 
+            this.vuMeter119.AnalogMeter = false;
+            this.vuMeter119.BackColor = System.Drawing.Color.DimGray;
+            this.vuMeter119.DialBackground = System.Drawing.Color.White;
+            this.vuMeter119.DialTextNegative = System.Drawing.Color.Red;
+            this.vuMeter119.DialTextPositive = System.Drawing.Color.Black;
+            this.vuMeter119.DialTextZero = System.Drawing.Color.DarkGreen;
+            this.vuMeter119.Enabled = false;
+            this.vuMeter119.Led1ColorOff = System.Drawing.Color.DarkGreen;
+            this.vuMeter119.Led1ColorOn = System.Drawing.Color.LimeGreen;
+            this.vuMeter119.Led1Count = 6;
+            this.vuMeter119.Led2ColorOff = System.Drawing.Color.Olive;
+            this.vuMeter119.Led2ColorOn = System.Drawing.Color.Yellow;
+            this.vuMeter119.Led2Count = 6;
+            this.vuMeter119.Led3ColorOff = System.Drawing.Color.Maroon;
+            this.vuMeter119.Led3ColorOn = System.Drawing.Color.Red;
+            this.vuMeter119.Led3Count = 4;
+            this.vuMeter119.LedSize = new System.Drawing.Size(4, 3);
+            this.vuMeter119.LedSpace = 1;
+            this.vuMeter119.Level = 0;
+            this.vuMeter119.LevelMax = 100;
+            this.vuMeter119.Location = new System.Drawing.Point(178, 0);
+            this.vuMeter119.MeterScale = KA.Audio.MeterScale.MeterDb;
+            this.vuMeter119.Name = "vuMeter119";
+            this.vuMeter119.NeedleColor = System.Drawing.Color.Black;
+            this.vuMeter119.PeakHold = false;
+            this.vuMeter119.Peakms = 1000;
+            this.vuMeter119.PeakNeedleColor = System.Drawing.Color.Red;
+            this.vuMeter119.ShowDialOnly = false;
+            this.vuMeter119.ShowLedPeak = false;
+            this.vuMeter119.ShowTextInDial = false;
+            this.vuMeter119.Size = new System.Drawing.Size(6, 65);
+            this.vuMeter119.TabIndex = 118;
+            this.vuMeter119.TextInDial = new string[] { "-40", "-20", "-10", "-5", "0", "+6" };
+            this.vuMeter119.UseLedLight = false;
+            this.vuMeter119.VerticalBar = true;
+            this.vuMeter119.VuText = "VU";
+            // 
+            // panel3
+            // 
+            this.panel3.BackColor = System.Drawing.Color.DimGray;
+            this.panel3.Controls.Add(this.vuMeter90);
+            this.panel3.Controls.Add(this.vuMeter91);
+            this.panel3.Controls.Add(this.vuMeter92);
+            this.panel3.Controls.Add(this.vuMeter93);
+            this.panel3.Controls.Add(this.vuMeter94);
+            this.panel3.Controls.Add(this.vuMeter95);
+            this.panel3.Controls.Add(this.vuMeter96);
+            this.panel3.Controls.Add(this.vuMeter97);
+            this.panel3.Controls.Add(this.vuMeter98);
+            this.panel3.Controls.Add(this.vuMeter99);
+            this.panel3.Controls.Add(this.vuMeter100);
+            this.panel3.Controls.Add(this.vuMeter101);
+            this.panel3.Controls.Add(this.vuMeter102);
+            this.panel3.Controls.Add(this.vuMeter103);
+            this.panel3.Controls.Add(this.vuMeter104);
+            this.panel3.Controls.Add(this.vuMeter105);
+            this.panel3.Controls.Add(this.vuMeter106);
+            this.panel3.Controls.Add(this.vuMeter107);
+            this.panel3.Controls.Add(this.vuMeter108);
+            this.panel3.Controls.Add(this.vuMeter109);
+            this.panel3.Controls.Add(this.vuMeter110);
+            this.panel3.Controls.Add(this.vuMeter111);
+            this.panel3.Controls.Add(this.vuMeter112);
+            this.panel3.Controls.Add(this.vuMeter113);
+            this.panel3.Controls.Add(this.vuMeter114);
+            this.panel3.Controls.Add(this.vuMeter115);
+            this.panel3.Controls.Add(this.vuMeter116);
+            this.panel3.Controls.Add(this.vuMeter117);
+            this.panel3.Controls.Add(this.vuMeter118);
+            this.panel3.Controls.Add(this.vuMeter119);
+            this.panel3.Controls.Add(this.vuMeter75);
+            this.panel3.Controls.Add(this.vuMeter76);
+            this.panel3.Controls.Add(this.vuMeter77);
+            this.panel3.Controls.Add(this.vuMeter78);
+            this.panel3.Controls.Add(this.vuMeter79);
+            this.panel3.Controls.Add(this.vuMeter80);
+            this.panel3.Controls.Add(this.vuMeter81);
+            this.panel3.Controls.Add(this.vuMeter82);
+            this.panel3.Controls.Add(this.vuMeter83);
+            this.panel3.Controls.Add(this.vuMeter84);
+            this.panel3.Controls.Add(this.vuMeter85);
+            this.panel3.Controls.Add(this.vuMeter86);
+            this.panel3.Controls.Add(this.vuMeter87);
+            this.panel3.Controls.Add(this.vuMeter88);
+            this.panel3.Controls.Add(this.vuMeter89);
+            this.panel3.Controls.Add(this.vuMeter70);
+            this.panel3.Controls.Add(this.vuMeter71);
+            this.panel3.Controls.Add(this.vuMeter72);
+            this.panel3.Controls.Add(this.vuMeter73);
+            this.panel3.Controls.Add(this.vuMeter74);
+            this.panel3.Controls.Add(this.vuMeter60);
+            this.panel3.Controls.Add(this.vuMeter65);
+            this.panel3.Controls.Add(this.vuMeter66);
+            this.panel3.Controls.Add(this.vuMeter68);
+            this.panel3.Controls.Add(this.vuMeter69);
+            this.panel3.Controls.Add(this.vuMeter67);
+            this.panel3.Controls.Add(this.vuMeter61);
+            this.panel3.Controls.Add(this.vuMeter62);
+            this.panel3.Controls.Add(this.vuMeter63);
+            this.panel3.Controls.Add(this.vuMeter64);
+            this.panel3.Location = new System.Drawing.Point(4, 190);
+            this.panel3.Name = "panel3";
+            this.panel3.Size = new System.Drawing.Size(315, 65);
+            this.panel3.TabIndex = 145;
+            // 
+            // SMeterHistoryPanel2
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.SystemColors.Control;
+            this.Controls.Add(this.panel3);
+            this.Controls.Add(this.label5);
+            this.Controls.Add(this.panelOutb);
+            this.Controls.Add(this.panelOut);
+            this.Controls.Add(this.label9);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.labelText);
+            this.Controls.Add(this.label10);
+            this.Controls.Add(this.label13);
+            this.Controls.Add(this.label11);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.label12);
+            this.Controls.Add(this.label4);
+            this.DoubleBuffered = true;
+            this.Name = "SMeterHistoryPanel2";
+            this.Size = new System.Drawing.Size(328, 265);
+            this.Load += new System.EventHandler(this.SMeterHistoryPanel2_Load);
+            this.panel1.ResumeLayout(false);
+            this.panel2.ResumeLayout(false);
+            this.panelOut.ResumeLayout(false);
+            this.panelOutb.ResumeLayout(false);
+            this.panel2b.ResumeLayout(false);
+            this.panel1b.ResumeLayout(false);
+            this.panel3.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+    }
+}
