@@ -5,8 +5,6 @@ using KA.Audio;
 
 namespace RadioMonitorControls
 {
-	[System.Drawing.ToolboxBitmap(typeof(SMeterHistoryPanel))]
-	[ToolboxItem(true)]
 	public partial class SMeterHistoryPanel2 : System.Windows.Forms.UserControl
 	{
 

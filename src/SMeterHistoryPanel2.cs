@@ -13,7 +13,7 @@ namespace RadioMonitorControls
     /// The purpose is to graphically show a the signal level over time, 
     /// showing both the signal peaks and dips
     /// </summary>
-    [ToolboxBitmap( typeof( SMeterHistoryPanel ) ), ToolboxItem( true ) ]
+    [ToolboxBitmap( typeof( SMeterHistoryPanel2 ) ), ToolboxItem( true ) ]
     public partial class SMeterHistoryPanel2 : System.Windows.Forms.UserControl
     {
         // Use a List to track the individual bar graph controls
