@@ -67,7 +67,7 @@ namespace RadioMonitorControls
             base.Controls.Add(this.pbMeter);
             base.Name = "S_Meter";
             base.Size = new System.Drawing.Size(0xcd, 0x71);
-            base.Paint += new System.Windows.Forms.PaintEventHandler(this.pbMeter_Paint);
+            this.pbMeter.Paint += new System.Windows.Forms.PaintEventHandler(this.pbMeter_Paint);
             ((ISupportInitialize)this.pbMeter).EndInit();
             base.ResumeLayout(false);
         }
@@ -100,8 +100,9 @@ namespace RadioMonitorControls
                 base.Height = this.mMeterParameters.sMeterHeight;
                 this.pbMeter.Width = this.mMeterParameters.sMeterWidth;
                 this.pbMeter.Height = this.mMeterParameters.sMeterHeight;
-                // Adds a diagonal segment from the origin, NeedleSize along each axis; every
-                // assignment appends another segment to the same path.
+                // A new needle: one diagonal segment from the origin, NeedleSize along each axis,
+                // which the next paint turns to the current angle.
+                this.Needle = new clsHands();
                 this.Needle.GraphicsPath.AddLine((float)this.mMeterParameters.NeedleOriginX, (float)this.mMeterParameters.NeedleOriginY, (float)(this.mMeterParameters.NeedleOriginX + this.mMeterParameters.NeedleSize), (float)(this.mMeterParameters.NeedleOriginY + this.mMeterParameters.NeedleSize));
             }
         }
