@@ -34,8 +34,8 @@ namespace RadioMonitorControls
         {
             Graphics g = e.Graphics;
             g.ResetTransform();
-            g.RotateTransform((float)Value);
             e.Graphics.TranslateTransform(Width / 2, Height / 2);
+            g.RotateTransform((float)Value);
             
             g.DrawLine(new Pen(Color.Yellow, 2f), 0, 0, 0, -15);
            
