@@ -143,12 +143,12 @@ namespace RadioMonitorControls
             panelMain.Size = new Size(Size.Width, Size.Height - headerHeight + 1);
             panelMain.Location = new Point(0, headerHeight - 1);
             panelMain.BackColor = this.BackColor;
-            panelMain.BorderStyle = BorderStyle.FixedSingle;
+            panelMain.BorderStyle = rmBorderStyle;
 
             panelHeader.Size = new Size(Size.Width, headerHeight);
             panelHeader.Location = new Point(0, 0);
             panelHeader.BackColor = HeaderBackColor;
-            panelHeader.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            panelHeader.BorderStyle = rmBorderStyle;
 
             int xpos = this.Width / 2 - labelHeader.Size.Width / 2;
             int ypos = panelHeader.Size.Height / 2 - labelHeader.Size.Height / 2;
