@@ -28,9 +28,9 @@ namespace RadioMonitorControls.Example
             S_Meter.sMeterParameters parameters = new S_Meter.sMeterParameters();
             parameters.sMeterWidth = 200;
             parameters.sMeterHeight = 120;
-            parameters.NeedleOriginX = 100;
-            parameters.NeedleOriginY = 110;
-            parameters.NeedleSize = 60;
+            parameters.NeedleOriginX = 85;
+            parameters.NeedleOriginY = 85;
+            parameters.NeedleSize = 50;
             parameters.NeedleColor = Color.Red;
             parameters.NeedleThickness = 3;
             sMeter.MeterParameters = parameters;
