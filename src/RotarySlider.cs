@@ -37,7 +37,9 @@ namespace RadioMonitorControls
             e.Graphics.TranslateTransform(Width / 2, Height / 2);
             g.RotateTransform((float)Value);
             
-            g.DrawLine(new Pen(Color.Yellow, 2f), 0, 0, 0, -15);
+            Pen pen = new Pen(Color.Yellow, 2f);
+            g.DrawLine(pen, 0, 0, 0, -15);
+            pen.Dispose();
            
 
         }

@@ -23,8 +23,11 @@ namespace RadioMonitorControls
                 Matrix matrix = new Matrix();
                 matrix.RotateAt((float)angle, ImageCenter);
                 this.GraphicsPath.Transform(matrix);
+                matrix.Dispose();
                 this.OldAngle = NewAngle;
-                Graphics.DrawPath(new Pen(NeedleColor, (float)NeedleThickness), this.GraphicsPath);
+                Pen pen = new Pen(NeedleColor, (float)NeedleThickness);
+                Graphics.DrawPath(pen, this.GraphicsPath);
+                pen.Dispose();
             }
         }
 
