@@ -34,8 +34,8 @@ namespace RadioMonitorControls
         {
             Graphics g = e.Graphics;
             g.ResetTransform();
-            e.Graphics.TranslateTransform(Width / 2, Height / 2);
-            g.RotateTransform((float)Value);
+            g.TranslateTransform(Width / 2, Height / 2);
+            g.RotateTransform(Value);
             
             Pen pen = new Pen(Color.Yellow, 2f);
             g.DrawLine(pen, 0, 0, 0, -15);

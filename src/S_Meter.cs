@@ -19,20 +19,19 @@ namespace RadioMonitorControls
                 // The path holds the needle already rotated to OldAngle, so only the difference is
                 // applied. Example: old 140, new 170 rotates 30 degrees. OldAngle must stay in
                 // step with the path, so transform the path nowhere else.
-                int angle = NewAngle - this.OldAngle;
                 Matrix matrix = new Matrix();
-                matrix.RotateAt((float)angle, ImageCenter);
+                matrix.RotateAt(NewAngle - this.OldAngle, ImageCenter);
                 this.GraphicsPath.Transform(matrix);
                 matrix.Dispose();
                 this.OldAngle = NewAngle;
-                Pen pen = new Pen(NeedleColor, (float)NeedleThickness);
+                Pen pen = new Pen(NeedleColor, NeedleThickness);
                 Graphics.DrawPath(pen, this.GraphicsPath);
                 pen.Dispose();
             }
         }
 
         private int Angle;
-        private int AngleError = 0x87;
+        private int AngleError = 135;
         private clsHands Needle = new clsHands();
         public sMeterParameters mMeterParameters;
         private System.Windows.Forms.PictureBox pbMeter;
@@ -60,16 +59,16 @@ namespace RadioMonitorControls
             this.pbMeter.BackColor = System.Drawing.Color.White;
             this.pbMeter.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.pbMeter.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.pbMeter.Location = new System.Drawing.Point(30, 0x18);
+            this.pbMeter.Location = new System.Drawing.Point(30, 24);
             this.pbMeter.Name = "pbMeter";
-            this.pbMeter.Size = new System.Drawing.Size(0x90, 0x40);
+            this.pbMeter.Size = new System.Drawing.Size(144, 64);
             this.pbMeter.TabIndex = 0;
             this.pbMeter.TabStop = false;
             base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
             base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             base.Controls.Add(this.pbMeter);
             base.Name = "S_Meter";
-            base.Size = new System.Drawing.Size(0xcd, 0x71);
+            base.Size = new System.Drawing.Size(205, 113);
             this.pbMeter.Paint += new System.Windows.Forms.PaintEventHandler(this.pbMeter_Paint);
             ((ISupportInitialize)this.pbMeter).EndInit();
             base.ResumeLayout(false);
@@ -117,12 +116,12 @@ namespace RadioMonitorControls
             brush.Dispose();
             // The needle is drawn after the background so it lies on top; the angle passed is
             // Angle offset by AngleError.
-            this.Needle.Draw(this.AngleError + this.Angle, new PointF((float)this.mMeterParameters.NeedleOriginX, (float)this.mMeterParameters.NeedleOriginY), e.Graphics, this.mMeterParameters.NeedleColor, this.mMeterParameters.NeedleThickness);
+            this.Needle.Draw(this.AngleError + this.Angle, new PointF(this.mMeterParameters.NeedleOriginX, this.mMeterParameters.NeedleOriginY), e.Graphics, this.mMeterParameters.NeedleColor, this.mMeterParameters.NeedleThickness);
         }
 
         private void Test()
         {
-            for (int i = 0x1d; i <= 150; i++)
+            for (int i = 29; i <= 150; i++)
             {
                 this.MoveNeedle(i);
             }
