@@ -83,9 +83,9 @@ namespace RadioMonitorControls
             // 
             this.Controls.Add(this.panelFull);
             this.Name = "RMLabelPanel";
-            this.PaddingChanged += new System.EventHandler(this.RmGroupBox_PaddingChanged);
-            this.Paint += new System.Windows.Forms.PaintEventHandler(this.RmGroupBox_Paint);
-            this.Validating += new System.ComponentModel.CancelEventHandler(this.RmGroupBox_Validating);
+            this.PaddingChanged += new System.EventHandler(this.RMLabelPanel_PaddingChanged);
+            this.Paint += new System.Windows.Forms.PaintEventHandler(this.RMLabelPanel_Paint);
+            this.Validating += new System.ComponentModel.CancelEventHandler(this.RMLabelPanel_Validating);
             this.panelHeader.ResumeLayout(false);
             this.panelHeader.PerformLayout();
             this.panelFull.ResumeLayout(false);

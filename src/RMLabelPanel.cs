@@ -155,12 +155,12 @@ namespace RadioMonitorControls
             labelHeader.Location = new Point(xpos, ypos);
         }
 
-        private void RmGroupBox_Validating(object sender, CancelEventArgs e)
+        private void RMLabelPanel_Validating(object sender, CancelEventArgs e)
         {
            
         }
 
-        private void RmGroupBox_Paint(object sender, PaintEventArgs e)
+        private void RMLabelPanel_Paint(object sender, PaintEventArgs e)
         {
             Validate(); 
             redrawControl();
@@ -180,7 +180,7 @@ namespace RadioMonitorControls
        
         }
 
-        private void RmGroupBox_PaddingChanged(object sender, EventArgs e)
+        private void RMLabelPanel_PaddingChanged(object sender, EventArgs e)
         {
             headerHeight = labelHeader.Size.Height + this.Padding.Top + this.Padding.Bottom;
             // Redraws at once so the panels take the new header height.
