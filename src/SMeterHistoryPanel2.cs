@@ -364,7 +364,7 @@ namespace RadioMonitorControls
             items.Add( vuMeter28 );
             items.Add( vuMeter29 );
             // The first history holds 60 meters, vuMeter0 to vuMeter59. vuMeter60 to vuMeter119
-            // are declared below but are not put in either list, so enq and reset never touch
+            // are declared above but are not put in either list, so enq and reset never touch
             // them.
             items.Add( vuMeter30 );
             items.Add( vuMeter31 );
